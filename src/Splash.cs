@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Splash : MonoBehaviour {
+	public static float g;
+}
